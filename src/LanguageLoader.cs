@@ -1,0 +1,740 @@
+using UnityEngine;
+
+/// <summary>
+/// Builds every language table in Start and writes the chosen one into PlayerPrefs from Update.
+/// Other screens read the "LANG…", "…DialogGet…", "…CharGet…" and "GetTotalDialog…" keys rather
+/// than these arrays.
+/// </summary>
+public class LanguageLoader : MonoBehaviour {
+
+	/// <summary>
+	/// Holds the PlayerPrefs key number for each interface label, matched by position to USA,
+	/// Spanish and Portuguese. A slot holding 99 makes every such label share the single key
+	/// "LANG99", and the last one written wins.
+	/// </summary>
+	public static int[] UN_KEY_COMMONLANG;
+
+	public static string[] USA;
+	public static string[] Spanish;
+	public static string[] Portuguese;
+
+	/// <summary>
+	/// Holds the scene number of each dialogue line, matched by position to UN_KEY, Character and
+	/// the *_Dialogs arrays. Scenes 1–8 and 11–18 appear; GetTotalDialog&lt;N&gt; must equal how
+	/// many lines carry scene N.
+	/// </summary>
+	public static int[] SceenKey;
+
+
+	/// <summary>
+	/// Holds the position of each line within its scene, counting from 0 per scene. Together with
+	/// SceenKey it forms keys such as "4DialogGet2".
+	/// </summary>
+	public static int[] UN_KEY;
+	public static int[] CH_TEM;
+	/// <summary>
+	/// Holds the speaker number for each dialogue line, stored under
+	/// "&lt;scene&gt;CharGet&lt;position&gt;". Only 1, 2 and 3 are used.
+	/// </summary>
+	public static int[] Character;
+
+    public static string[] USA_Dialogs;
+	public static string[] Spanish_Dialogs;
+	public static string[] Portuguese_Dialogs;
+
+	/// <summary>
+	/// IndexSize is set in the Inspector and sizes every table, so it must be at least 70: indices
+	/// up to 69 are written below and an index past the end throws IndexOutOfRangeException. Every
+	/// Update loop also runs over the full IndexSize, so any slot past the filled ones takes part
+	/// too.
+	/// </summary>
+	void Start ()
+	{
+		UpdateLanguageComplete = new bool [IndexSize];
+
+		USA = new string[IndexSize];
+		Spanish = new string[IndexSize];
+		Portuguese = new string[IndexSize];
+
+		UN_KEY = new int [IndexSize];
+		Character = new int [IndexSize];
+		SceenKey = new int [IndexSize];
+
+		CH_TEM = new int [IndexSize];
+
+		USA_Dialogs = new string[IndexSize];
+		Spanish_Dialogs = new string[IndexSize];
+		Portuguese_Dialogs = new string[IndexSize];
+
+		// Index i here lines up with the label at USA[i], Spanish[i] and Portuguese[i]. The key
+		// chosen for slot i decides which "LANG" key that label goes to.
+		UN_KEY_COMMONLANG = new int [IndexSize];
+
+		UN_KEY_COMMONLANG [0] = 0;
+		// Slots 1, 8, 10, 16, 17, 46 and 47 are set to 99, so their labels all land on "LANG99".
+		// Since the loop writes in index order, "LANG99" ends up holding the text of the highest
+		// such slot that is filled.
+		UN_KEY_COMMONLANG [1] = 99;
+		UN_KEY_COMMONLANG [2] = 2;
+		UN_KEY_COMMONLANG [3] = 3;
+		UN_KEY_COMMONLANG [4] = 4;
+		UN_KEY_COMMONLANG [5] = 5;
+		UN_KEY_COMMONLANG [6] = 6;
+		UN_KEY_COMMONLANG [7] = 7;
+		UN_KEY_COMMONLANG [8] = 99;
+		UN_KEY_COMMONLANG [9] = 9;
+		UN_KEY_COMMONLANG [10] = 99;
+		UN_KEY_COMMONLANG [11] = 11;
+		UN_KEY_COMMONLANG [12] = 12;
+		UN_KEY_COMMONLANG [13] = 13;
+		UN_KEY_COMMONLANG [14] = 14;
+		UN_KEY_COMMONLANG [15] = 15;
+		UN_KEY_COMMONLANG [16] = 99;
+		UN_KEY_COMMONLANG [17] = 99;
+		UN_KEY_COMMONLANG [18] = 18;
+		UN_KEY_COMMONLANG [19] = 19;
+		UN_KEY_COMMONLANG [20] = 20;
+		UN_KEY_COMMONLANG [21] = 21;
+		UN_KEY_COMMONLANG [22] = 22;
+		UN_KEY_COMMONLANG [23] = 23;
+		UN_KEY_COMMONLANG [24] = 24;
+		UN_KEY_COMMONLANG [25] = 25;
+		UN_KEY_COMMONLANG [26] = 26;
+		UN_KEY_COMMONLANG [27] = 27;
+		UN_KEY_COMMONLANG [28] = 28;
+		UN_KEY_COMMONLANG [29] = 29;
+		UN_KEY_COMMONLANG [30] = 30;
+		UN_KEY_COMMONLANG [31] = 31;
+		UN_KEY_COMMONLANG [32] = 32;
+		UN_KEY_COMMONLANG [33] = 33;
+		UN_KEY_COMMONLANG [34] = 34;
+		UN_KEY_COMMONLANG [35] = 35;
+		UN_KEY_COMMONLANG [36] = 36;
+		UN_KEY_COMMONLANG [37] = 37;
+		UN_KEY_COMMONLANG [38] = 38;
+		UN_KEY_COMMONLANG [39] = 39;
+		UN_KEY_COMMONLANG [40] = 40;
+		UN_KEY_COMMONLANG [41] = 41;
+		UN_KEY_COMMONLANG [42] = 42;
+		UN_KEY_COMMONLANG [43] = 43;
+		UN_KEY_COMMONLANG [44] = 44;
+		UN_KEY_COMMONLANG [45] = 45;
+		UN_KEY_COMMONLANG [46] = 99;
+		UN_KEY_COMMONLANG [47] = 99;
+		UN_KEY_COMMONLANG [48] = 48;
+		UN_KEY_COMMONLANG [49] = 49;
+		UN_KEY_COMMONLANG [50] = 50;
+		UN_KEY_COMMONLANG [51] = 51;
+		UN_KEY_COMMONLANG [52] = 52;
+		UN_KEY_COMMONLANG [53] = 53;
+		UN_KEY_COMMONLANG [54] = 54;
+		UN_KEY_COMMONLANG [55] = 55;
+		UN_KEY_COMMONLANG [56] = 56;
+		UN_KEY_COMMONLANG [57] = 57;
+
+
+		USA [0] = "Play"; 
+		USA [1] = "Quit"; 
+		USA [2] = "Feedback";
+		USA [3] = "Options";
+		USA [4] = "Next Episode";
+		USA [5] = "Language";
+		USA [6] = "Cancel";
+		USA [7] = "Save";
+		USA [8] = "Reset";
+		USA [9] = "Sound";
+		USA [10] = "Display";
+		USA [11] = "Touch Sensitivity";
+		USA [12] = "Music Volume";
+		USA [13] = "SFX Volume";
+		USA [14] = "Voice Volume";
+		USA [15] = "Run in Background";
+		USA [16] = "Adjust Zoom Sensitivity";
+		USA [17] = "Analog Controller";
+		USA [18] = "Light";
+		USA [19] = "Brightness";
+		USA [20] = "Contrast";
+		USA [21] = "Select Language";
+		USA [22] = "Go Back";
+		USA [23] = "Next Episode";
+		USA [24] = "Skip";
+		USA [25] = "Casual";
+		USA [26] = "Medium";
+		USA [27] = "Challenging";
+		USA [28] = "Best Time";
+		USA [29] = "Best Score";
+		USA [30] = "Clue Collected";
+		USA [31] = "Yes";
+		USA [32] = "No";
+		USA [33] = "Min";
+		USA [34] = "Sec";
+		USA [35] = "Score";
+		USA [36] = "Time";
+		USA [37] = "Hint";
+		USA [38] = "Items Left";
+		USA [39] = "Clue";
+		USA [40] = "Pause";
+		USA [41] = "Retry";
+		USA [42] = "Main Menu";
+		USA [43] = "Resume";
+		USA [44] = "Next Level";
+		USA [45] = "Diary Pages Collected	";
+		USA [46] = "Total Time";
+		USA [47] = "Total Score";
+		USA [48] = "Best Time";
+		USA [49] = "Best Score";
+		USA [50] = "Next";
+		USA [51] = "Collect all 8 Diary Pages in different scenes to unlock the next episode";
+		USA [52] = "Mystery Asylum – Chapter 5: Mystery Town coming soon	";
+		USA [53] = "Are You Sure You Want To Exit";
+		USA [54] = "Play";
+		USA [55] = "Congratulations";
+		USA [56] = "Times Up";
+		USA [57] = "Previous Episode";
+
+
+
+
+
+		Spanish [0] = "Jugar"; 
+		Spanish [1] = "Salir";
+		Spanish [2] = "Feedback";
+		Spanish [3] = "Opciones";
+		Spanish [4] = "Próximo Episodio";
+		Spanish [5] = "Idioma";
+		Spanish [6] = "Cancelar";
+		Spanish [7] = "Guardar";
+		Spanish [8] = "Reiniciar";
+		Spanish [9] = "Sonido";
+		Spanish [10] = "Video";
+		Spanish [11] = "Sensibilidad";
+		Spanish [12] = "Volumen Música";
+		Spanish [13] = "Volumen SFX";
+		Spanish [14] = "Volumen Voces";
+		Spanish [15] = "Correr en el Fondo";
+		Spanish [16] = "Ajustar Sensiblidad del Zoom";
+		Spanish [17] = "Control Análogo";
+		Spanish [18] = "Luz";
+		Spanish [19] = "Brillo";
+		Spanish [20] = "Contraste";
+		Spanish [21] = "Seleccionar Idioma";
+		Spanish [22] = "Volver";
+		Spanish [23] = "Próximo Episodio";
+		Spanish [24] = "Saltar";
+		Spanish [25] = "Casual";
+		Spanish [26] = "Medio";
+		Spanish [27] = "Desafiante";
+		Spanish [28] = "Mejor Tiempo";
+		Spanish [29] = "Mejor Puntaje";
+		Spanish [30] = "páginas Recogido";
+		Spanish [31] = "Si";
+		Spanish [32] = "No";
+		Spanish [33] = "Min";
+		Spanish [34] = "Sec";
+		Spanish [35] = "Puntaje";
+		Spanish [36] = "Tiempo";
+		Spanish [37] = "Indicio";
+		Spanish [38] = "Objetos Restantes";
+		Spanish [39] = "páginas";
+		Spanish [40] = "Pausa";
+		Spanish [41] = "Volver a Intentar";
+		Spanish [42] = "Menu Principal";
+		Spanish [43] = "Reanudar";
+		Spanish [44] = "P'roximo Nivel";
+		Spanish [45] = "páginas Recogido";
+		Spanish [46] = "Tiempo Total";
+		Spanish [47] = "Puntaje Total";
+		Spanish [48] = "Mejor Tiempo";
+		Spanish [49] = "Mejor Puntaje";
+		Spanish [50] = "P'roximo";
+		Spanish [51] = "Recoger los  carta escondidas  en las diferentes escenas para desbloquear el próximo episódio";
+		Spanish [52] = "Aventuras asilo – Capítulo 5: Próximamente cidade Misteriosas";
+		Spanish [53] = "Salida";
+		Spanish [54] = "Jugar";
+		Spanish [55] = "Enhorabuena";
+		Spanish [56] = "Se acabó el tiempo";
+		Spanish [57] = "Anterior Episodio";
+
+		Portuguese [0] = "Jogar"; 
+		Portuguese [1] = "Abandonar";
+		Portuguese [2] = "Comentarios";
+		Portuguese [3] = "Opções";
+		Portuguese [4] = "Próximo Episódio";
+		Portuguese [5] = "Línguas";
+		Portuguese [6] = "Cancelar";
+		Portuguese [7] = "Guardar";
+		Portuguese [8] = "Reinicializar";
+		Portuguese [9] = "Som";
+		Portuguese [10] = "Video";
+		Portuguese [11] = "Sensibilidade";
+		Portuguese [12] = "Volumen Música";
+		Portuguese [13] = "Volumen SFX";
+		Portuguese [14] = "Volumen Voces";
+		Portuguese [15] = "Executar em Segundo Plano";
+		Portuguese [16] = "Ajustar Sensiblidad del Zoom";
+		Portuguese [17] = "Control Análogo";
+		Portuguese [18] = "Exposição";
+		Portuguese [19] = "Brilho";
+		Portuguese [20] = "Contraste";
+		Portuguese [21] = "Escolha o Idioma";
+		Portuguese [22] = "Voltar";
+		Portuguese [23] = "Próximo Episódio";
+		Portuguese [24] = "Saltar";
+		Portuguese [25] = "Casual";
+		Portuguese [26] = "Medio";
+		Portuguese [27] = "Desafiante";
+		Portuguese [28] = "Melhor Tempo";
+		Portuguese [29] = "Melhor Pontuação";
+		Portuguese [30] = "páginas Colectado";
+		Portuguese [31] = "Sim";
+		Portuguese [32] = "Ñao";
+		Portuguese [33] = "Min";
+		Portuguese [34] = "Sec";
+		Portuguese [35] = "Pontuação";
+		Portuguese [36] = "Tempo";
+		Portuguese [37] = "Sugestão";
+		Portuguese [38] = "Restantes";
+		Portuguese [39] = "páginas";
+		Portuguese [40] = "Pausa";
+		Portuguese [41] = "Tentar Novamente";
+		Portuguese [42] = "Menu Principal";
+		Portuguese [43] = "Reanudar";
+		Portuguese [44] = "Próximo Nível";
+		Portuguese [45] = "páginas Recolectado";
+		Portuguese [46] = "Tempo Total";
+		Portuguese [47] = "Pontuação Total";
+		Portuguese [48] = "Melhor Tiempo";
+		Portuguese [49] = "Melhor Pontuação";
+		Portuguese [50] = "Próximo";
+		Portuguese [51] = "Colete todos os 8 carta escondidas em cenas diferentes para desbloquear o próximo episódio";
+		Portuguese [52] = "Aventuras asilo – Capítulo 5: Próximamente cidade Misteriosas";
+		Portuguese [53] = "Saída";
+		Portuguese [54] = "Jogar";
+		Portuguese [55] = "Parabéns";
+		Portuguese [56] = "Tiempo Esgotado";
+		Portuguese [57] = "Anterior Episódio";
+
+
+		UN_KEY [0] = 0;
+		UN_KEY [1] = 1;
+		UN_KEY [2] = 2;
+		UN_KEY [3] = 3;
+		UN_KEY [4] = 4;
+		UN_KEY [5] = 5;
+		UN_KEY [6] = 6;
+		UN_KEY [7] = 7;
+		UN_KEY [8] = 8;
+		UN_KEY [9] = 9;
+		// Indices 11 and 12 are scene 11, positions 0 and 1, even though they sit between scene 1
+		// and scene 2 lines. This is because the scene number, not the array order, sets the key.
+		UN_KEY [10] = 10;
+		UN_KEY [11] = 0;
+		UN_KEY [12] = 1;
+		UN_KEY [13] = 0;
+		UN_KEY [14] = 0;
+		UN_KEY [15] = 0;
+		UN_KEY [16] = 0;
+		UN_KEY [17] = 1;
+		UN_KEY [18] = 0;
+		UN_KEY [19] = 1;
+		UN_KEY [20] = 2;
+		UN_KEY [21] = 3;
+		UN_KEY [22] = 4;
+		UN_KEY [23] = 5;
+		UN_KEY [24] = 6;
+		UN_KEY [25] = 7;
+		UN_KEY [26] = 0;
+		UN_KEY [27] = 0;
+		UN_KEY [28] = 1;
+		UN_KEY [29] = 2;
+		UN_KEY [30] = 3;
+		UN_KEY [31] = 4;
+		UN_KEY [32] = 5;
+		UN_KEY [33] = 6;
+		UN_KEY [34] = 7;
+		UN_KEY [35] = 8;
+		UN_KEY [36] = 9;
+		UN_KEY [37] = 10;
+		UN_KEY [38] = 11;
+		UN_KEY [39] = 0;
+		UN_KEY [40] = 1;
+		UN_KEY [41] = 0;
+		UN_KEY [42] = 1;
+		UN_KEY [43] = 0;
+		UN_KEY [44] = 0;
+		UN_KEY [45] = 1;
+		UN_KEY [46] = 2;
+		UN_KEY [47] = 3;
+		UN_KEY [48] = 4;
+		UN_KEY [49] = 5;
+		UN_KEY [50] = 6;
+		UN_KEY [51] = 7;
+		UN_KEY [52] = 0;
+		UN_KEY [53] = 1;
+		UN_KEY [54] = 0;
+		UN_KEY [55] = 1;
+		UN_KEY [56] = 2;
+		UN_KEY [57] = 3;
+		UN_KEY [58] = 4;
+		UN_KEY [59] = 5;
+		UN_KEY [60] = 0;
+		UN_KEY [61] = 1;
+		UN_KEY [62] = 2;
+		UN_KEY [63] = 3;
+		UN_KEY [64] = 4;
+		UN_KEY [65] = 5;
+		UN_KEY [66] = 6;
+		UN_KEY [67] = 7;
+		UN_KEY [68] = 8;
+		UN_KEY [69] = 9;
+
+
+
+
+		Character  [0] = 1;
+		Character  [1] = 2;
+		Character  [2] = 1;
+		Character  [3] = 2;
+		Character  [4] = 1;
+		Character  [5] = 2;
+		Character  [6] = 2;
+		Character  [7] = 1;
+		Character  [8] = 2;
+		Character  [9] = 1;
+		Character  [10] = 2;
+		Character [11] = 1;
+		Character [12] = 1;
+		Character [13] = 1;
+		Character [14] = 1;
+		Character [15] = 1;
+		Character [16] = 1;
+		Character [17] = 1;
+		Character [18] = 1;
+		Character [19] = 2;
+		Character [20] = 1;
+		Character [21] = 2;
+		Character [22] = 1;
+		Character [23] = 1;
+		Character [24] = 2;
+		Character [25] = 1;
+		Character [26] = 1;
+		Character [27] = 1;
+		Character [28] = 3;
+		Character [29] = 1;
+		Character [30] = 3;
+		Character [31] = 1;
+		Character [32] = 3;
+		Character [33] = 1;
+		Character [34] = 3;
+		Character [35] = 1;
+		Character [36] = 3;
+		Character [37] = 1;
+		Character [38] = 3;
+		Character [39] = 1;
+		Character [40] = 1;
+		Character [41] = 1;
+		Character [42] = 1;
+		Character [43] = 1;
+		Character [44] = 1;
+		Character [45] = 3;
+		Character [46] = 1;
+		Character [47] = 1;
+		Character [48] = 3;
+		Character [49] = 1;
+		Character [50] = 3;
+		Character [51] = 1;
+		Character [52] = 1;
+		Character [53] = 1;
+		Character [54] = 1;
+		Character [55] = 3;
+		Character [56] = 1;
+		Character [57] = 3;
+		Character [58] = 1;
+		Character [59] = 1;
+		Character [60] = 1;
+		Character [61] = 1;
+		Character [62] = 3;
+		Character [63] = 1;
+		Character [64] = 3;
+		Character [65] = 3;
+		Character [66] = 1;
+		Character [67] = 1;
+		Character [68] = 1;
+		Character [69] = 1;
+
+
+		SceenKey [0] = 1;
+		SceenKey [1] = 1;
+		SceenKey [2] = 1;
+		SceenKey [3] = 1;
+		SceenKey [4] = 1;
+		SceenKey [5] = 1;
+		SceenKey [6] = 1;
+		SceenKey [7] = 1;
+		SceenKey [8] = 1;
+		SceenKey [9] = 1;
+		SceenKey [10] = 1;
+		SceenKey [11] = 11;
+		SceenKey [12] = 11;
+		SceenKey [13] = 2;
+		SceenKey [14] = 12;
+		SceenKey [15] = 3;
+		SceenKey [16] = 13;
+		SceenKey [17] = 13;
+		SceenKey [18] = 4;
+		SceenKey [19] = 4;
+		SceenKey [20] = 4;
+		SceenKey [21] = 4;
+		SceenKey [22] = 4;
+		SceenKey [23] = 4;
+		SceenKey [24] = 4;
+		SceenKey [25] = 4;
+		SceenKey [26] = 14;
+		SceenKey [27] = 5;
+		SceenKey [28] = 5;
+		SceenKey [29] = 5;
+		SceenKey [30] = 5;
+		SceenKey [31] = 5;
+		SceenKey [32] = 5;
+		SceenKey [33] = 5;
+		SceenKey [34] = 5;
+		SceenKey [35] = 5;
+		SceenKey [36] = 5;
+		SceenKey [37] = 5;
+		SceenKey [38] = 5;
+		SceenKey [39] = 15;
+		SceenKey [40] = 15;
+		SceenKey [41] = 6;
+		SceenKey [42] = 6;
+		SceenKey [43] = 16;
+		SceenKey [44] = 7;
+		SceenKey [45] = 7;
+		SceenKey [46] = 7;
+		SceenKey [47] = 7;
+		SceenKey [48] = 7;
+		SceenKey [49] = 7;
+		SceenKey [50] = 7;
+		SceenKey [51] = 7;
+		SceenKey [52] = 17;
+		SceenKey [53] = 17;
+		SceenKey [54] = 8;
+		SceenKey [55] = 8;
+		SceenKey [56] = 8;
+		SceenKey [57] = 8;
+		SceenKey [58] = 8;
+		SceenKey [59] = 8;
+		SceenKey [60] = 18;
+		SceenKey [61] = 18;
+		SceenKey [62] = 18;
+		SceenKey [63] = 18;
+		SceenKey [64] = 18;
+		SceenKey [65] = 18;
+		SceenKey [66] = 18;
+		SceenKey [67] = 18;
+		SceenKey [68] = 18;
+		SceenKey [69] = 18;
+
+
+
+
+
+		USA_Dialogs [0] = "Hello Mrs. Williamson. I am Lieutenant Ray Bennet. You called us about your husband?	";
+		USA_Dialogs [1] = "Hello Lieutenant. Yes I did.I am afraid something has happened to him. 	";
+		USA_Dialogs [2] = "What do you means? 	";
+		USA_Dialogs [3] = "He was out on a business trip to Germany and was supposed to be back two days ago. I haven’t heard from him since then.	";
+		USA_Dialogs [4] = "Maybe he just got delayed and forgot to tell you.	";
+		USA_Dialogs [5] = "We have been married for the past 30 years and he travels a lot due to official reasons. 	";
+		USA_Dialogs [6] = "Either he is always back on time or informs me if his plan changes. I am certain something is very wrong here.    	";
+		USA_Dialogs [7] = "Did you call the hotel he was in? 	";
+		USA_Dialogs [8] = "I did detective. He checked out of there two days ago. There is no answer on his cell as well. Another reason to be worried about.	";
+		USA_Dialogs [9] = "Do not worry ma’am. I will look into it.	";
+		USA_Dialogs [10] = "Thank you. 	";
+		USA_Dialogs [11] = "The Williamsons are huge fans of western and country music. However, this does not help me solve the case. 	";
+		USA_Dialogs [12] = "I should head to the airport. See if I can find anything about his whereabouts.  	";
+		USA_Dialogs [13] = "According to the airline records, Mr. Williamson did board the flight back home. I better go and see if his car is still in the parking area.	";
+		USA_Dialogs [14] = "So far it does not seem like Mr. Williamson got into his car. Still I better search it to make sure.	";
+		USA_Dialogs [15] = "There is no sign of his luggage either. But I have to search the car nonetheless. 	";
+		USA_Dialogs [16] = "Williamson said aside from country and western music, the couple did not listen to any other genre.	";
+		USA_Dialogs [17] = "Yet the radio is tuned in to a station that only plays classical music. I better go talk to Mrs. Williamson.	";
+		USA_Dialogs [18] = "Hello Mr. Williams. 	";
+		USA_Dialogs [19] = "Have you found anything yet Lieutenant? 	";
+		USA_Dialogs [20] = "Not much Mrs. William. But did Mr. Williamson’s listen to classical music as well? 	";
+		USA_Dialogs [21] = "Oh dear no!!! He hated classical music. Called it something the dead would hear. Why what is wrong?	";
+		USA_Dialogs [22] = "Mrs. Williamson, seems like your suspicion was right. Your husband did get to L.A but there is no sign of him after leaving the airport.	";
+		USA_Dialogs [23] = "His radio was tuned in to classical music. Seems like someone else was in that car, someone who has a penchant for classical.  	";
+		USA_Dialogs [24] = "Sorry, I cannot help you there detective. 	";
+		USA_Dialogs [25] = "Hmmmn!! I will carry on with the investigation.   ";
+		USA_Dialogs [26] = "Mr. Williamson was supposed to meet with Mr. Markham at 03:00 PM, an hour after Mr. Williamson flight was due.I better pay Mr. Markham a visit.	";
+		USA_Dialogs [27] = "Hello Mr. Markham. I am Lieutenant Ray Bennet.  Do you have a minute?	";
+		USA_Dialogs [28] = "You clearly do not understand what a closed sign means. Anyway, since you are here already what is it about?	";
+		USA_Dialogs [29] = "We believe that Mr.Beau Williamson is missing and I was hoping you could help me in that regard.	";
+		USA_Dialogs [30] = "Missing? I do not understand… 	";
+		USA_Dialogs [31] = "Yes. For the last two days. We know he got to L.A safely but disappeared right after that. Weren’t you two supposed to meet?	";
+		USA_Dialogs [32] = "Yes we were. But he never showed up.	";
+		USA_Dialogs [33] = "And that did not bother you?	";
+		USA_Dialogs [34] = "It did. But assumed he got caught up in something. 	";
+		USA_Dialogs [35] = "How did you two get along?  	";
+		USA_Dialogs [36] = "We had our differences Lieutenant. But he was the boss; his consent was taken before every decision.  	";
+		USA_Dialogs [37] = "Hmmmn!! Do you mind if I look around for a little while? Your office is spectacular.   ";
+		USA_Dialogs [38] = "Thank you detective. You are more than welcome to.	";
+		USA_Dialogs [39] = "The fax was sent the day before Mr. Williamson was due in L.A. Mr. Williamson was not happy with the way Mr. Markham was handling the project.	";
+		USA_Dialogs [40] = "Why would it be in the trash? I better head over to Mr. Williamson’s office.  	";
+		USA_Dialogs [41] = "Mr. Williamson’s office has been closed since he left. According to his secretary, nobody is allowed to be in the room in his absence, not even her.   ";
+		USA_Dialogs [42] = "The whole room is in disarray. Seems like a struggle went on here. I might be able to find some clue here.  	";
+		USA_Dialogs [43] = "The blood drops are not a good sign. The only person with a motive is Mr. Markham. I better go talk to him.  	";
+		USA_Dialogs [44] = "Hello Mr. Markham. How have you been?	";
+		USA_Dialogs [45] = "I am doing okay though I am worried about Mr. Williamson. Have you found anything yet?  	";
+		USA_Dialogs [46] = "Not much except for a few drops of blood in his office which according to forensics are not more than 72 hours old. 	";
+		USA_Dialogs [47] = "We have reasons to believe that Mr. Williamson was met with foul play. 	";
+		USA_Dialogs [48] = "And how can I help you?	";
+		USA_Dialogs [49] = "Mr. Williamson was about to fire you due to the way you were handling projects. You didn’t mention that.	";
+		USA_Dialogs [50] = "And you think I killed him because of that? That is mere speculation detective. Come back when you have more proof or a body.	";
+		USA_Dialogs [51] = "You are getting upset over nothing. I asked you a simple question. I will see myself out. 	";
+		USA_Dialogs [52] = "Mr. Markham is a fan of the classic music genre. This cannot be a coincidence. I better go talk to Mr. Markham. 	";
+		USA_Dialogs [53] = "He said he will be at the construction site.	";
+		USA_Dialogs [54] = " Mr. Markham, fancy seeing you here.	";
+		USA_Dialogs [55] = "Detective, why am I not surprised to see you here.    	";
+		USA_Dialogs [56] = "I just wanted to see the project that Mr. Williamson was so concerned about.   	";
+		USA_Dialogs [57] = "No reason to be concerned about it now, is there?     	";
+		USA_Dialogs [58] = "No, it does not seem so. I will look around for a bit. 	";
+		USA_Dialogs [59] = "Go ahead, detective. I doubt you will find anything useful here.	";
+		USA_Dialogs [60] = "The note is in Markham’s handwriting. Why would he want the foundation dug up? Is he trying to get rid of the body? I better follow him tonight.	";
+		USA_Dialogs [61] = "Hello again Mr. Markham.	";
+		USA_Dialogs [62] = "Wh...What are you doing here detective?  ";
+		USA_Dialogs [63] = "I was just going to ask you the same question. Trying to get rid of the body, are you? Open the trunk of your car, now.    	";
+		USA_Dialogs [64] = "The old fool. He was going to fire me. I would have been ruined if news got out that Beau Williamson fired me. ";
+		USA_Dialogs [65] = "But I did not mean to kill him. I just shoved him and did not know he would hit his head so hard.   ";
+		USA_Dialogs [66] = "He did Mr. Markham. And you would have gotten away. Only if you had not left the office in such disarray. 	";
+		USA_Dialogs [67] = "Mr. Markham, you are under arrest for the murder of Beau Williamson.	";
+		USA_Dialogs [68] = "*Congratulations, you have solved the mystery behind Beau Williamson’s murder.*	";
+        USA_Dialogs[69] = "*There are plenty of other cases out there just waiting to be solved by Ray Bennet. Try out the other episodes from Mystery Case.*	";
+
+
+		if(PlayerPrefs.GetInt("GLC") == 0)
+		{
+			AppCount.LanguageSelected = 1;
+			PlayerPrefs.SetInt("SelectedLanuuage",1);
+		}	
+		else if (PlayerPrefs.GetInt("SelectedLanuuage") == 0)
+		{
+			AppCount.LanguageSelected = 1;
+			PlayerPrefs.SetInt("SelectedLanuuage",1);			
+		}
+		else
+		{
+			AppCount.LanguageSelected = PlayerPrefs.GetInt("SelectedLanuuage");					
+		}		
+
+		PlayerPrefs.SetInt ("GetTotalDialog1",11);
+		PlayerPrefs.SetInt ("GetTotalDialog2",1);
+		PlayerPrefs.SetInt ("GetTotalDialog3",1);
+		PlayerPrefs.SetInt ("GetTotalDialog4",8);
+		PlayerPrefs.SetInt ("GetTotalDialog5",12);
+		PlayerPrefs.SetInt ("GetTotalDialog6",2);
+		PlayerPrefs.SetInt ("GetTotalDialog7",8);
+		PlayerPrefs.SetInt ("GetTotalDialog8",6);
+		PlayerPrefs.SetInt ("GetTotalDialog11",2);
+		PlayerPrefs.SetInt ("GetTotalDialog12",1);
+		PlayerPrefs.SetInt ("GetTotalDialog13",2);
+		PlayerPrefs.SetInt ("GetTotalDialog14",1);
+		PlayerPrefs.SetInt ("GetTotalDialog15",2);
+		PlayerPrefs.SetInt ("GetTotalDialog16",1);
+		PlayerPrefs.SetInt ("GetTotalDialog17",2);
+		PlayerPrefs.SetInt ("GetTotalDialog18",10);
+
+
+
+		// This raises the flag so that the next Update writes the chosen language's texts into
+		// PlayerPrefs.
+		AppCount.LanguageChanged = true;
+	}
+
+    /// <summary>
+    /// This is set in the Inspector and must be at least 70 (see Start).
+    /// </summary>
+    public int IndexSize;
+	/// <summary>
+	/// Marks which label slots have been written. It is indexed the same way as UN_KEY_COMMONLANG.
+	/// </summary>
+	public static  bool [] UpdateLanguageComplete;
+    /// <summary>
+    /// Writes the texts only once per change of AppCount.LanguageChanged, not every frame. Any code
+    /// that switches language sets the flag again to trigger a rewrite.
+    /// </summary>
+    void Update ()
+	{
+        if (AppCount.LanguageChanged)
+        {
+            // A value not in 1–3 writes nothing. It is still saved as the selected language and
+            // the flag is cleared.
+            switch (AppCount.LanguageSelected)
+            {
+                case 1:
+
+                    // The loop runs over the full IndexSize, so every table filled in Start must
+                    // be at least this long.
+                    for (int i = 0; i < UN_KEY_COMMONLANG.Length; i++)
+                    {
+                        PlayerPrefs.SetString("LANG" + UN_KEY_COMMONLANG[i].ToString(), USA[i]);
+                        UpdateLanguageComplete[i] = true;
+                    }
+
+
+                    for (int i = 0; i < UN_KEY.Length; i++)
+                    {
+                        // English writes scene-keyed dialogue ("<scene>DialogGet<pos>") and
+                        // speaker ("<scene>CharGet<pos>") entries. Spanish and Portuguese instead
+                        // write "Dialog<pos>" and "Dialogterm<pos>" with no scene number, so lines
+                        // from different scenes overwrite each other and the scene-keyed entries
+                        // keep whatever English text was written before.
+                        PlayerPrefs.SetString(SceenKey[i] + "DialogGet" + UN_KEY[i], USA_Dialogs[i]);
+                        PlayerPrefs.SetInt(SceenKey[i] + "CharGet" + UN_KEY[i], Character[i]);
+
+                        // This runs two log calls for every line whenever the language changes.
+                        print("Key = " + SceenKey[i] + "DialogGet" + UN_KEY[i]);
+                        print("Char = " + SceenKey[i] + "CharGet" + UN_KEY[i] + " <> Rate = " + Character[i]);
+                    }
+                    break;
+
+                case 2:
+
+                    for (int i = 0; i < UN_KEY_COMMONLANG.Length; i++)
+                    {
+                        PlayerPrefs.SetString("LANG" + UN_KEY_COMMONLANG[i].ToString(), Spanish[i]);
+                        UpdateLanguageComplete[i] = true;
+                    }
+
+                    for (int i = 0; i < UN_KEY.Length; i++)
+                    {
+                        // CH_TEM is never filled, so every value written here is "0".
+                        PlayerPrefs.SetString("Dialogterm" + UN_KEY[i], CH_TEM[i].ToString());
+                        PlayerPrefs.SetString("Dialog" + UN_KEY[i], Spanish_Dialogs[i]);
+                    }
+                    break;
+
+                case 3:
+
+                    for (int i = 0; i < UN_KEY_COMMONLANG.Length; i++)
+                    {
+                        PlayerPrefs.SetString("LANG" + UN_KEY_COMMONLANG[i].ToString(), Portuguese[i]);
+                        UpdateLanguageComplete[i] = true;
+                    }
+
+                    for (int i = 0; i < UN_KEY.Length; i++)
+                    {
+                        PlayerPrefs.SetString("Dialogterm" + UN_KEY[i], CH_TEM[i].ToString());
+                        PlayerPrefs.SetString("Dialog" + UN_KEY[i], Portuguese_Dialogs[i]);
+                    }
+
+                    break;
+
+
+            }
+			// This saves the choice so the next Start reads it back through "SelectedLanuuage".
+			PlayerPrefs.SetInt ("SelectedLanuuage",AppCount.LanguageSelected);
+
+            AppCount.LanguageChanged = false;
+		}
+	}
+
+}
