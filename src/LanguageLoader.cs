@@ -43,10 +43,9 @@ public class LanguageLoader : MonoBehaviour {
 	public static string[] Portuguese_Dialogs;
 
 	/// <summary>
-	/// IndexSize is set in the Inspector and sizes every table, so it must be at least 70: indices
-	/// up to 69 are written below and an index past the end throws IndexOutOfRangeException. Every
-	/// Update loop also runs over the full IndexSize, so any slot past the filled ones takes part
-	/// too.
+	/// IndexSize is set in the Inspector and sizes every table but UN_KEY_COMMONLANG, which holds
+	/// the 58 labels, so it must be at least 70: indices up to 69 are written below and an index
+	/// past the end throws IndexOutOfRangeException.
 	/// </summary>
 	void Start ()
 	{
@@ -68,7 +67,7 @@ public class LanguageLoader : MonoBehaviour {
 
 		// Index i here lines up with the label at USA[i], Spanish[i] and Portuguese[i]. The key
 		// chosen for slot i decides which "LANG" key that label goes to.
-		UN_KEY_COMMONLANG = new int [IndexSize];
+		UN_KEY_COMMONLANG = new int [58];
 
 		UN_KEY_COMMONLANG [0] = 0;
 		// Slots 1, 8, 10, 16, 17, 46 and 47 are set to 99, so their labels all land on "LANG99".
@@ -671,8 +670,6 @@ public class LanguageLoader : MonoBehaviour {
             {
                 case 1:
 
-                    // The loop runs over the full IndexSize, so every table filled in Start must
-                    // be at least this long.
                     for (int i = 0; i < UN_KEY_COMMONLANG.Length; i++)
                     {
                         PlayerPrefs.SetString("LANG" + UN_KEY_COMMONLANG[i].ToString(), USA[i]);

@@ -60,6 +60,7 @@ public class LanguageLoaderTests {
 		Send ("Start");
 		Send ("Update");
 
+		Assert.Equal ("Play", PlayerPrefs.GetString ("LANG0"));
 		Assert.Equal ("Feedback", PlayerPrefs.GetString ("LANG2"));
 		Assert.Equal (LanguageLoader.USA [47], PlayerPrefs.GetString ("LANG99"));
 		Assert.Equal (LanguageLoader.USA_Dialogs [20], PlayerPrefs.GetString ("4DialogGet2"));
@@ -75,15 +76,16 @@ public class LanguageLoaderTests {
 	}
 
 	[Theory]
-	[InlineData (2, "Opciones")]
-	[InlineData (3, "Opções")]
-	public void SwitchingLanguageRewritesTheLabels (int language, string options)
+	[InlineData (2, "Jugar", "Opciones")]
+	[InlineData (3, "Jogar", "Opções")]
+	public void SwitchingLanguageRewritesTheLabels (int language, string play, string options)
 	{
 		Send ("Start");
 		Send ("Update");
 
 		Switch (language);
 
+		Assert.Equal (play, PlayerPrefs.GetString ("LANG0"));
 		Assert.Equal (options, PlayerPrefs.GetString ("LANG3"));
 		Assert.Equal (language, PlayerPrefs.GetInt ("SelectedLanuuage"));
 	}
