@@ -608,6 +608,148 @@ public class LanguageLoader : MonoBehaviour {
 		USA_Dialogs [68] = "*Congratulations, you have solved the mystery behind Beau Williamson’s murder.*	";
         USA_Dialogs[69] = "*There are plenty of other cases out there just waiting to be solved by Ray Bennet. Try out the other episodes from Mystery Case.*	";
 
+		Spanish_Dialogs [0] = "Hola, Sra. Williamson. Soy el teniente Ray Bennet. ¿Nos llamó por su esposo?";
+		Spanish_Dialogs [1] = "Hola, teniente. Sí, llamé. Me temo que le ha pasado algo.";
+		Spanish_Dialogs [2] = "¿Qué quiere decir?";
+		Spanish_Dialogs [3] = "Estaba en un viaje de negocios en Alemania y debía volver hace dos días. No he sabido nada de él desde entonces.";
+		Spanish_Dialogs [4] = "Quizás solo se retrasó y olvidó avisarle.";
+		Spanish_Dialogs [5] = "Llevamos 30 años casados y él viaja mucho por motivos de trabajo.";
+		Spanish_Dialogs [6] = "O siempre vuelve a tiempo o me avisa si cambian sus planes. Estoy segura de que algo va muy mal.";
+		Spanish_Dialogs [7] = "¿Llamó al hotel donde se alojaba?";
+		Spanish_Dialogs [8] = "Lo hice, detective. Dejó el hotel hace dos días. Tampoco contesta su celular. Otro motivo para preocuparse.";
+		Spanish_Dialogs [9] = "No se preocupe, señora. Lo investigaré.";
+		Spanish_Dialogs [10] = "Gracias.";
+		Spanish_Dialogs [11] = "Los Williamson son grandes aficionados a la música western y country. Sin embargo, esto no me ayuda a resolver el caso.";
+		Spanish_Dialogs [12] = "Debería ir al aeropuerto. A ver si encuentro algo sobre su paradero.";
+		Spanish_Dialogs [13] = "Según los registros de la aerolínea, el Sr. Williamson sí abordó el vuelo de regreso. Mejor voy a ver si su auto sigue en el estacionamiento.";
+		Spanish_Dialogs [14] = "Hasta ahora no parece que el Sr. Williamson haya subido a su auto. Aun así, mejor lo reviso para asegurarme.";
+		Spanish_Dialogs [15] = "Tampoco hay rastro de su equipaje. Pero tengo que revisar el auto de todos modos.";
+		Spanish_Dialogs [16] = "Williamson dijo que, aparte de la música country y western, la pareja no escuchaba ningún otro género.";
+		Spanish_Dialogs [17] = "Sin embargo, la radio está sintonizada en una emisora que solo pone música clásica. Mejor voy a hablar con la Sra. Williamson.";
+		Spanish_Dialogs [18] = "Hola, Sr. Williams.";
+		Spanish_Dialogs [19] = "¿Ya encontró algo, teniente?";
+		Spanish_Dialogs [20] = "No mucho, Sra. William. Pero ¿el Sr. Williamson también escuchaba música clásica?";
+		Spanish_Dialogs [21] = "¡¡¡Oh, cielos, no!!! Odiaba la música clásica. Decía que era algo que escucharían los muertos. ¿Por qué? ¿Qué pasa?";
+		Spanish_Dialogs [22] = "Sra. Williamson, parece que su sospecha era cierta. Su esposo sí llegó a L.A., pero no hay rastro de él después de salir del aeropuerto.";
+		Spanish_Dialogs [23] = "Su radio estaba sintonizada en música clásica. Parece que alguien más estuvo en ese auto, alguien con debilidad por la música clásica.";
+		Spanish_Dialogs [24] = "Lo siento, no puedo ayudarle con eso, detective.";
+		Spanish_Dialogs [25] = "¡¡Hmmmn!! Seguiré con la investigación.";
+		Spanish_Dialogs [26] = "El Sr. Williamson debía reunirse con el Sr. Markham a las 03:00 PM, una hora después de la llegada de su vuelo. Mejor le hago una visita al Sr. Markham.";
+		Spanish_Dialogs [27] = "Hola, Sr. Markham. Soy el teniente Ray Bennet. ¿Tiene un minuto?";
+		Spanish_Dialogs [28] = "Está claro que no entiende lo que significa un letrero de cerrado. En fin, ya que está aquí, ¿de qué se trata?";
+		Spanish_Dialogs [29] = "Creemos que el Sr. Beau Williamson ha desaparecido y esperaba que usted pudiera ayudarme con eso.";
+		Spanish_Dialogs [30] = "¿Desaparecido? No entiendo…";
+		Spanish_Dialogs [31] = "Sí. Desde hace dos días. Sabemos que llegó bien a L.A., pero desapareció justo después. ¿No iban a reunirse ustedes dos?";
+		Spanish_Dialogs [32] = "Sí, íbamos a reunirnos. Pero nunca apareció.";
+		Spanish_Dialogs [33] = "¿Y eso no le preocupó?";
+		Spanish_Dialogs [34] = "Sí. Pero supuse que lo había entretenido algo.";
+		Spanish_Dialogs [35] = "¿Cómo se llevaban ustedes dos?";
+		Spanish_Dialogs [36] = "Teníamos nuestras diferencias, teniente. Pero él era el jefe; se contaba con su aprobación antes de cada decisión.";
+		Spanish_Dialogs [37] = "¡¡Hmmmn!! ¿Le importa si echo un vistazo por un rato? Su oficina es espectacular.";
+		Spanish_Dialogs [38] = "Gracias, detective. Adelante, con mucho gusto.";
+		Spanish_Dialogs [39] = "El fax se envió el día antes de que el Sr. Williamson llegara a L.A. El Sr. Williamson no estaba contento con la forma en que el Sr. Markham llevaba el proyecto.";
+		Spanish_Dialogs [40] = "¿Por qué estaría en la basura? Mejor voy a la oficina del Sr. Williamson.";
+		Spanish_Dialogs [41] = "La oficina del Sr. Williamson ha estado cerrada desde que se fue. Según su secretaria, nadie puede entrar en la sala en su ausencia, ni siquiera ella.";
+		Spanish_Dialogs [42] = "Toda la sala está en desorden. Parece que aquí hubo un forcejeo. Puede que encuentre alguna pista aquí.";
+		Spanish_Dialogs [43] = "Las gotas de sangre no son buena señal. La única persona con un motivo es el Sr. Markham. Mejor voy a hablar con él.";
+		Spanish_Dialogs [44] = "Hola, Sr. Markham. ¿Cómo ha estado?";
+		Spanish_Dialogs [45] = "Estoy bien, aunque me preocupa el Sr. Williamson. ¿Ya encontró algo?";
+		Spanish_Dialogs [46] = "No mucho, salvo unas gotas de sangre en su oficina que, según los forenses, no tienen más de 72 horas.";
+		Spanish_Dialogs [47] = "Tenemos motivos para creer que el Sr. Williamson fue víctima de un crimen.";
+		Spanish_Dialogs [48] = "¿Y en qué puedo ayudarle?";
+		Spanish_Dialogs [49] = "El Sr. Williamson estaba a punto de despedirlo por la forma en que llevaba los proyectos. Usted no mencionó eso.";
+		Spanish_Dialogs [50] = "¿Y cree que lo maté por eso? Eso es pura especulación, detective. Vuelva cuando tenga más pruebas o un cuerpo.";
+		Spanish_Dialogs [51] = "Se está alterando por nada. Le hice una pregunta sencilla. Ya me voy.";
+		Spanish_Dialogs [52] = "Al Sr. Markham le gusta la música clásica. Esto no puede ser una coincidencia. Mejor voy a hablar con el Sr. Markham.";
+		Spanish_Dialogs [53] = "Dijo que estaría en la obra.";
+		Spanish_Dialogs [54] = "Sr. Markham, qué casualidad verlo aquí.";
+		Spanish_Dialogs [55] = "Detective, por qué no me sorprende verlo aquí.";
+		Spanish_Dialogs [56] = "Solo quería ver el proyecto que tanto preocupaba al Sr. Williamson.";
+		Spanish_Dialogs [57] = "Ya no hay por qué preocuparse por él, ¿verdad?";
+		Spanish_Dialogs [58] = "No, no lo parece. Echaré un vistazo por un rato.";
+		Spanish_Dialogs [59] = "Adelante, detective. Dudo que encuentre algo útil aquí.";
+		Spanish_Dialogs [60] = "La nota está escrita con la letra de Markham. ¿Por qué querría excavar los cimientos? ¿Intenta deshacerse del cuerpo? Mejor lo sigo esta noche.";
+		Spanish_Dialogs [61] = "Hola de nuevo, Sr. Markham.";
+		Spanish_Dialogs [62] = "¿Qu...Qué hace usted aquí, detective?";
+		Spanish_Dialogs [63] = "Justo iba a hacerle la misma pregunta. Intentando deshacerse del cuerpo, ¿verdad? Abra el maletero de su auto, ahora.";
+		Spanish_Dialogs [64] = "El viejo tonto. Iba a despedirme. Habría quedado arruinado si se supiera que Beau Williamson me despidió.";
+		Spanish_Dialogs [65] = "Pero no quise matarlo. Solo lo empujé y no sabía que se golpearía la cabeza tan fuerte.";
+		Spanish_Dialogs [66] = "Así fue, Sr. Markham. Y se habría salido con la suya. Si no hubiera dejado la oficina tan desordenada.";
+		Spanish_Dialogs [67] = "Sr. Markham, queda arrestado por el asesinato de Beau Williamson.";
+		Spanish_Dialogs [68] = "*Enhorabuena, has resuelto el misterio detrás del asesinato de Beau Williamson.*";
+		Spanish_Dialogs [69] = "*Hay muchos otros casos esperando a que Ray Bennet los resuelva. Prueba los otros episodios de Caso Misterioso.*";
+
+		Portuguese_Dialogs [0] = "Olá, Sra. Williamson. Sou o tenente Ray Bennet. A senhora nos ligou por causa do seu marido?";
+		Portuguese_Dialogs [1] = "Olá, tenente. Sim, liguei. Receio que algo tenha acontecido com ele.";
+		Portuguese_Dialogs [2] = "O que quer dizer?";
+		Portuguese_Dialogs [3] = "Ele estava numa viagem de negócios à Alemanha e devia ter voltado há dois dias. Não tenho notícias dele desde então.";
+		Portuguese_Dialogs [4] = "Talvez ele só tenha se atrasado e esquecido de avisar a senhora.";
+		Portuguese_Dialogs [5] = "Estamos casados há 30 anos e ele viaja muito a trabalho.";
+		Portuguese_Dialogs [6] = "Ou ele volta sempre na hora, ou me avisa se os planos mudam. Tenho certeza de que há algo muito errado.";
+		Portuguese_Dialogs [7] = "A senhora ligou para o hotel onde ele estava?";
+		Portuguese_Dialogs [8] = "Liguei, detetive. Ele deixou o hotel há dois dias. Também não atende o celular. Mais um motivo para me preocupar.";
+		Portuguese_Dialogs [9] = "Não se preocupe, senhora. Vou investigar.";
+		Portuguese_Dialogs [10] = "Obrigada.";
+		Portuguese_Dialogs [11] = "Os Williamson são grandes fãs de música western e country. Mas isso não me ajuda a resolver o caso.";
+		Portuguese_Dialogs [12] = "Devo ir ao aeroporto. Ver se encontro algo sobre o paradeiro dele.";
+		Portuguese_Dialogs [13] = "Segundo os registros da companhia aérea, o Sr. Williamson embarcou no voo de volta. É melhor ver se o carro dele ainda está no estacionamento.";
+		Portuguese_Dialogs [14] = "Até agora não parece que o Sr. Williamson tenha entrado no carro. Mesmo assim, é melhor revistá-lo para ter certeza.";
+		Portuguese_Dialogs [15] = "Também não há sinal da bagagem dele. Mas tenho de revistar o carro mesmo assim.";
+		Portuguese_Dialogs [16] = "Williamson disse que, além de música country e western, o casal não ouvia nenhum outro gênero.";
+		Portuguese_Dialogs [17] = "Mas o rádio está sintonizado numa estação que só toca música clássica. É melhor falar com a Sra. Williamson.";
+		Portuguese_Dialogs [18] = "Olá, Sr. Williams.";
+		Portuguese_Dialogs [19] = "Já encontrou alguma coisa, tenente?";
+		Portuguese_Dialogs [20] = "Não muito, Sra. William. Mas o Sr. Williamson também ouvia música clássica?";
+		Portuguese_Dialogs [21] = "Meu Deus, não!!! Ele odiava música clássica. Dizia que era coisa para os mortos ouvirem. Por quê, o que houve?";
+		Portuguese_Dialogs [22] = "Sra. Williamson, parece que a sua suspeita estava certa. O seu marido chegou a L.A., mas não há sinal dele depois que saiu do aeroporto.";
+		Portuguese_Dialogs [23] = "O rádio dele estava sintonizado em música clássica. Parece que outra pessoa esteve naquele carro, alguém com um gosto pela música clássica.";
+		Portuguese_Dialogs [24] = "Desculpe, não posso ajudá-lo nisso, detetive.";
+		Portuguese_Dialogs [25] = "Hmmmn!! Vou continuar a investigação.";
+		Portuguese_Dialogs [26] = "O Sr. Williamson devia se encontrar com o Sr. Markham às 03:00 PM, uma hora depois da chegada do voo dele. É melhor fazer uma visita ao Sr. Markham.";
+		Portuguese_Dialogs [27] = "Olá, Sr. Markham. Sou o tenente Ray Bennet. Tem um minuto?";
+		Portuguese_Dialogs [28] = "O senhor claramente não entende o que significa uma placa de fechado. Enfim, já que está aqui, do que se trata?";
+		Portuguese_Dialogs [29] = "Acreditamos que o Sr. Beau Williamson está desaparecido e eu esperava que o senhor pudesse me ajudar nisso.";
+		Portuguese_Dialogs [30] = "Desaparecido? Não entendo…";
+		Portuguese_Dialogs [31] = "Sim. Há dois dias. Sabemos que ele chegou bem a L.A., mas desapareceu logo depois. Vocês dois não iam se encontrar?";
+		Portuguese_Dialogs [32] = "Sim, íamos. Mas ele nunca apareceu.";
+		Portuguese_Dialogs [33] = "E isso não o incomodou?";
+		Portuguese_Dialogs [34] = "Incomodou. Mas achei que ele estivesse ocupado com alguma coisa.";
+		Portuguese_Dialogs [35] = "Como vocês dois se davam?";
+		Portuguese_Dialogs [36] = "Tínhamos as nossas diferenças, tenente. Mas ele era o chefe; o consentimento dele era pedido antes de cada decisão.";
+		Portuguese_Dialogs [37] = "Hmmmn!! Importa-se que eu dê uma olhada por um tempo? O seu escritório é espetacular.";
+		Portuguese_Dialogs [38] = "Obrigado, detetive. Fique à vontade.";
+		Portuguese_Dialogs [39] = "O fax foi enviado um dia antes de o Sr. Williamson chegar a L.A. O Sr. Williamson não estava contente com a forma como o Sr. Markham conduzia o projeto.";
+		Portuguese_Dialogs [40] = "Por que estaria no lixo? É melhor ir ao escritório do Sr. Williamson.";
+		Portuguese_Dialogs [41] = "O escritório do Sr. Williamson está fechado desde que ele partiu. Segundo a secretária, ninguém pode entrar na sala na ausência dele, nem mesmo ela.";
+		Portuguese_Dialogs [42] = "A sala inteira está em desordem. Parece que houve uma luta aqui. Talvez eu encontre alguma pista aqui.";
+		Portuguese_Dialogs [43] = "As gotas de sangue não são um bom sinal. A única pessoa com um motivo é o Sr. Markham. É melhor falar com ele.";
+		Portuguese_Dialogs [44] = "Olá, Sr. Markham. Como tem passado?";
+		Portuguese_Dialogs [45] = "Estou bem, embora preocupado com o Sr. Williamson. Já encontrou alguma coisa?";
+		Portuguese_Dialogs [46] = "Não muito, exceto algumas gotas de sangue no escritório dele que, segundo a perícia, não têm mais de 72 horas.";
+		Portuguese_Dialogs [47] = "Temos motivos para acreditar que o Sr. Williamson foi vítima de um crime.";
+		Portuguese_Dialogs [48] = "E como posso ajudá-lo?";
+		Portuguese_Dialogs [49] = "O Sr. Williamson estava prestes a demiti-lo pela forma como o senhor conduzia os projetos. O senhor não mencionou isso.";
+		Portuguese_Dialogs [50] = "E acha que eu o matei por causa disso? Isso é pura especulação, detetive. Volte quando tiver mais provas ou um corpo.";
+		Portuguese_Dialogs [51] = "O senhor está se exaltando por nada. Fiz uma pergunta simples. Eu mesmo saio.";
+		Portuguese_Dialogs [52] = "O Sr. Markham é fã de música clássica. Isto não pode ser coincidência. É melhor falar com o Sr. Markham.";
+		Portuguese_Dialogs [53] = "Ele disse que estaria na obra.";
+		Portuguese_Dialogs [54] = "Sr. Markham, que surpresa vê-lo aqui.";
+		Portuguese_Dialogs [55] = "Detetive, por que não me surpreende vê-lo aqui.";
+		Portuguese_Dialogs [56] = "Só queria ver o projeto que tanto preocupava o Sr. Williamson.";
+		Portuguese_Dialogs [57] = "Agora não há motivo para se preocupar com ele, não é?";
+		Portuguese_Dialogs [58] = "Não, parece que não. Vou dar uma olhada por um tempo.";
+		Portuguese_Dialogs [59] = "Fique à vontade, detetive. Duvido que encontre algo útil aqui.";
+		Portuguese_Dialogs [60] = "O bilhete tem a letra de Markham. Por que ele quer escavar a fundação? Está tentando se livrar do corpo? É melhor segui-lo esta noite.";
+		Portuguese_Dialogs [61] = "Olá de novo, Sr. Markham.";
+		Portuguese_Dialogs [62] = "O...O que está fazendo aqui, detetive?";
+		Portuguese_Dialogs [63] = "Eu ia lhe fazer a mesma pergunta. Tentando se livrar do corpo, não é? Abra o porta-malas do seu carro, agora.";
+		Portuguese_Dialogs [64] = "O velho tolo. Ele ia me demitir. Eu estaria arruinado se soubessem que Beau Williamson me demitiu.";
+		Portuguese_Dialogs [65] = "Mas eu não quis matá-lo. Só o empurrei e não sabia que ele bateria a cabeça com tanta força.";
+		Portuguese_Dialogs [66] = "Bateu, Sr. Markham. E o senhor teria escapado. Se não tivesse deixado o escritório em tamanha desordem.";
+		Portuguese_Dialogs [67] = "Sr. Markham, o senhor está preso pelo assassinato de Beau Williamson.";
+		Portuguese_Dialogs [68] = "*Parabéns, você desvendou o mistério por trás do assassinato de Beau Williamson.*";
+		Portuguese_Dialogs [69] = "*Há muitos outros casos esperando para serem resolvidos por Ray Bennet. Experimente os outros episódios de Caso Misterioso.*";
+
 
 		if(PlayerPrefs.GetInt("GLC") == 0)
 		{
@@ -679,11 +821,8 @@ public class LanguageLoader : MonoBehaviour {
 
                     for (int i = 0; i < UN_KEY.Length; i++)
                     {
-                        // English writes scene-keyed dialogue ("<scene>DialogGet<pos>") and
-                        // speaker ("<scene>CharGet<pos>") entries. Spanish and Portuguese instead
-                        // write "Dialog<pos>" and "Dialogterm<pos>" with no scene number, so lines
-                        // from different scenes overwrite each other and the scene-keyed entries
-                        // keep whatever English text was written before.
+                        // Every language writes scene-keyed dialogue ("<scene>DialogGet<pos>") and
+                        // speaker ("<scene>CharGet<pos>") entries.
                         PlayerPrefs.SetString(SceenKey[i] + "DialogGet" + UN_KEY[i], USA_Dialogs[i]);
                         PlayerPrefs.SetInt(SceenKey[i] + "CharGet" + UN_KEY[i], Character[i]);
 
@@ -703,9 +842,8 @@ public class LanguageLoader : MonoBehaviour {
 
                     for (int i = 0; i < UN_KEY.Length; i++)
                     {
-                        // CH_TEM is never filled, so every value written here is "0".
-                        PlayerPrefs.SetString("Dialogterm" + UN_KEY[i], CH_TEM[i].ToString());
-                        PlayerPrefs.SetString("Dialog" + UN_KEY[i], Spanish_Dialogs[i]);
+                        PlayerPrefs.SetString(SceenKey[i] + "DialogGet" + UN_KEY[i], Spanish_Dialogs[i]);
+                        PlayerPrefs.SetInt(SceenKey[i] + "CharGet" + UN_KEY[i], Character[i]);
                     }
                     break;
 
@@ -719,8 +857,8 @@ public class LanguageLoader : MonoBehaviour {
 
                     for (int i = 0; i < UN_KEY.Length; i++)
                     {
-                        PlayerPrefs.SetString("Dialogterm" + UN_KEY[i], CH_TEM[i].ToString());
-                        PlayerPrefs.SetString("Dialog" + UN_KEY[i], Portuguese_Dialogs[i]);
+                        PlayerPrefs.SetString(SceenKey[i] + "DialogGet" + UN_KEY[i], Portuguese_Dialogs[i]);
+                        PlayerPrefs.SetInt(SceenKey[i] + "CharGet" + UN_KEY[i], Character[i]);
                     }
 
                     break;

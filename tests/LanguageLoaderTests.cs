@@ -78,7 +78,7 @@ public class LanguageLoaderTests {
 	[Theory]
 	[InlineData (2, "Jugar", "Opciones")]
 	[InlineData (3, "Jogar", "Opções")]
-	public void SwitchingLanguageRewritesTheLabels (int language, string play, string options)
+	public void SwitchingLanguageRewritesTheLabelsAndDialogue (int language, string play, string options)
 	{
 		Send ("Start");
 		Send ("Update");
@@ -88,6 +88,13 @@ public class LanguageLoaderTests {
 		Assert.Equal (play, PlayerPrefs.GetString ("LANG0"));
 		Assert.Equal (options, PlayerPrefs.GetString ("LANG3"));
 		Assert.Equal (language, PlayerPrefs.GetInt ("SelectedLanuuage"));
+
+		string [] dialogs = language == 2 ? LanguageLoader.Spanish_Dialogs : LanguageLoader.Portuguese_Dialogs;
+		Assert.NotEqual (LanguageLoader.USA_Dialogs [20], dialogs [20]);
+		Assert.Equal (dialogs [20], PlayerPrefs.GetString ("4DialogGet2"));
+		foreach (int scene in LanguageLoader.SceenKey.Distinct ())
+			for (int pos = 0; pos < PlayerPrefs.GetInt ("GetTotalDialog" + scene); pos++)
+				Assert.NotEqual ("", PlayerPrefs.GetString (scene + "DialogGet" + pos));
 	}
 
 	[Fact]
