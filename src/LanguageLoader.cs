@@ -23,12 +23,12 @@ public class LanguageLoader : MonoBehaviour {
 	/// the *_Dialogs arrays. Scenes 1–8 and 11–18 appear; GetTotalDialog&lt;N&gt; must equal how
 	/// many lines carry scene N.
 	/// </summary>
-	public static int[] SceenKey;
+	public static int[] SceneKey;
 
 
 	/// <summary>
 	/// Holds the position of each line within its scene, counting from 0 per scene. Together with
-	/// SceenKey it forms keys such as "4DialogGet2".
+	/// SceneKey it forms keys such as "4DialogGet2".
 	/// </summary>
 	public static int[] UN_KEY;
 	public static int[] CH_TEM;
@@ -57,7 +57,7 @@ public class LanguageLoader : MonoBehaviour {
 
 		UN_KEY = new int [IndexSize];
 		Character = new int [IndexSize];
-		SceenKey = new int [IndexSize];
+		SceneKey = new int [IndexSize];
 
 		CH_TEM = new int [IndexSize];
 
@@ -462,76 +462,76 @@ public class LanguageLoader : MonoBehaviour {
 		Character [69] = 1;
 
 
-		SceenKey [0] = 1;
-		SceenKey [1] = 1;
-		SceenKey [2] = 1;
-		SceenKey [3] = 1;
-		SceenKey [4] = 1;
-		SceenKey [5] = 1;
-		SceenKey [6] = 1;
-		SceenKey [7] = 1;
-		SceenKey [8] = 1;
-		SceenKey [9] = 1;
-		SceenKey [10] = 1;
-		SceenKey [11] = 11;
-		SceenKey [12] = 11;
-		SceenKey [13] = 2;
-		SceenKey [14] = 12;
-		SceenKey [15] = 3;
-		SceenKey [16] = 13;
-		SceenKey [17] = 13;
-		SceenKey [18] = 4;
-		SceenKey [19] = 4;
-		SceenKey [20] = 4;
-		SceenKey [21] = 4;
-		SceenKey [22] = 4;
-		SceenKey [23] = 4;
-		SceenKey [24] = 4;
-		SceenKey [25] = 4;
-		SceenKey [26] = 14;
-		SceenKey [27] = 5;
-		SceenKey [28] = 5;
-		SceenKey [29] = 5;
-		SceenKey [30] = 5;
-		SceenKey [31] = 5;
-		SceenKey [32] = 5;
-		SceenKey [33] = 5;
-		SceenKey [34] = 5;
-		SceenKey [35] = 5;
-		SceenKey [36] = 5;
-		SceenKey [37] = 5;
-		SceenKey [38] = 5;
-		SceenKey [39] = 15;
-		SceenKey [40] = 15;
-		SceenKey [41] = 6;
-		SceenKey [42] = 6;
-		SceenKey [43] = 16;
-		SceenKey [44] = 7;
-		SceenKey [45] = 7;
-		SceenKey [46] = 7;
-		SceenKey [47] = 7;
-		SceenKey [48] = 7;
-		SceenKey [49] = 7;
-		SceenKey [50] = 7;
-		SceenKey [51] = 7;
-		SceenKey [52] = 17;
-		SceenKey [53] = 17;
-		SceenKey [54] = 8;
-		SceenKey [55] = 8;
-		SceenKey [56] = 8;
-		SceenKey [57] = 8;
-		SceenKey [58] = 8;
-		SceenKey [59] = 8;
-		SceenKey [60] = 18;
-		SceenKey [61] = 18;
-		SceenKey [62] = 18;
-		SceenKey [63] = 18;
-		SceenKey [64] = 18;
-		SceenKey [65] = 18;
-		SceenKey [66] = 18;
-		SceenKey [67] = 18;
-		SceenKey [68] = 18;
-		SceenKey [69] = 18;
+		SceneKey [0] = 1;
+		SceneKey [1] = 1;
+		SceneKey [2] = 1;
+		SceneKey [3] = 1;
+		SceneKey [4] = 1;
+		SceneKey [5] = 1;
+		SceneKey [6] = 1;
+		SceneKey [7] = 1;
+		SceneKey [8] = 1;
+		SceneKey [9] = 1;
+		SceneKey [10] = 1;
+		SceneKey [11] = 11;
+		SceneKey [12] = 11;
+		SceneKey [13] = 2;
+		SceneKey [14] = 12;
+		SceneKey [15] = 3;
+		SceneKey [16] = 13;
+		SceneKey [17] = 13;
+		SceneKey [18] = 4;
+		SceneKey [19] = 4;
+		SceneKey [20] = 4;
+		SceneKey [21] = 4;
+		SceneKey [22] = 4;
+		SceneKey [23] = 4;
+		SceneKey [24] = 4;
+		SceneKey [25] = 4;
+		SceneKey [26] = 14;
+		SceneKey [27] = 5;
+		SceneKey [28] = 5;
+		SceneKey [29] = 5;
+		SceneKey [30] = 5;
+		SceneKey [31] = 5;
+		SceneKey [32] = 5;
+		SceneKey [33] = 5;
+		SceneKey [34] = 5;
+		SceneKey [35] = 5;
+		SceneKey [36] = 5;
+		SceneKey [37] = 5;
+		SceneKey [38] = 5;
+		SceneKey [39] = 15;
+		SceneKey [40] = 15;
+		SceneKey [41] = 6;
+		SceneKey [42] = 6;
+		SceneKey [43] = 16;
+		SceneKey [44] = 7;
+		SceneKey [45] = 7;
+		SceneKey [46] = 7;
+		SceneKey [47] = 7;
+		SceneKey [48] = 7;
+		SceneKey [49] = 7;
+		SceneKey [50] = 7;
+		SceneKey [51] = 7;
+		SceneKey [52] = 17;
+		SceneKey [53] = 17;
+		SceneKey [54] = 8;
+		SceneKey [55] = 8;
+		SceneKey [56] = 8;
+		SceneKey [57] = 8;
+		SceneKey [58] = 8;
+		SceneKey [59] = 8;
+		SceneKey [60] = 18;
+		SceneKey [61] = 18;
+		SceneKey [62] = 18;
+		SceneKey [63] = 18;
+		SceneKey [64] = 18;
+		SceneKey [65] = 18;
+		SceneKey [66] = 18;
+		SceneKey [67] = 18;
+		SceneKey [68] = 18;
+		SceneKey [69] = 18;
 
 
 
@@ -823,12 +823,12 @@ public class LanguageLoader : MonoBehaviour {
                     {
                         // Every language writes scene-keyed dialogue ("<scene>DialogGet<pos>") and
                         // speaker ("<scene>CharGet<pos>") entries.
-                        PlayerPrefs.SetString(SceenKey[i] + "DialogGet" + UN_KEY[i], USA_Dialogs[i]);
-                        PlayerPrefs.SetInt(SceenKey[i] + "CharGet" + UN_KEY[i], Character[i]);
+                        PlayerPrefs.SetString(SceneKey[i] + "DialogGet" + UN_KEY[i], USA_Dialogs[i]);
+                        PlayerPrefs.SetInt(SceneKey[i] + "CharGet" + UN_KEY[i], Character[i]);
 
                         // This runs two log calls for every line whenever the language changes.
-                        print("Key = " + SceenKey[i] + "DialogGet" + UN_KEY[i]);
-                        print("Char = " + SceenKey[i] + "CharGet" + UN_KEY[i] + " <> Rate = " + Character[i]);
+                        print("Key = " + SceneKey[i] + "DialogGet" + UN_KEY[i]);
+                        print("Char = " + SceneKey[i] + "CharGet" + UN_KEY[i] + " <> Rate = " + Character[i]);
                     }
                     break;
 
@@ -842,8 +842,8 @@ public class LanguageLoader : MonoBehaviour {
 
                     for (int i = 0; i < UN_KEY.Length; i++)
                     {
-                        PlayerPrefs.SetString(SceenKey[i] + "DialogGet" + UN_KEY[i], Spanish_Dialogs[i]);
-                        PlayerPrefs.SetInt(SceenKey[i] + "CharGet" + UN_KEY[i], Character[i]);
+                        PlayerPrefs.SetString(SceneKey[i] + "DialogGet" + UN_KEY[i], Spanish_Dialogs[i]);
+                        PlayerPrefs.SetInt(SceneKey[i] + "CharGet" + UN_KEY[i], Character[i]);
                     }
                     break;
 
@@ -857,8 +857,8 @@ public class LanguageLoader : MonoBehaviour {
 
                     for (int i = 0; i < UN_KEY.Length; i++)
                     {
-                        PlayerPrefs.SetString(SceenKey[i] + "DialogGet" + UN_KEY[i], Portuguese_Dialogs[i]);
-                        PlayerPrefs.SetInt(SceenKey[i] + "CharGet" + UN_KEY[i], Character[i]);
+                        PlayerPrefs.SetString(SceneKey[i] + "DialogGet" + UN_KEY[i], Portuguese_Dialogs[i]);
+                        PlayerPrefs.SetInt(SceneKey[i] + "CharGet" + UN_KEY[i], Character[i]);
                     }
 
                     break;

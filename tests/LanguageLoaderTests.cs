@@ -92,7 +92,7 @@ public class LanguageLoaderTests {
 		string [] dialogs = language == 2 ? LanguageLoader.Spanish_Dialogs : LanguageLoader.Portuguese_Dialogs;
 		Assert.NotEqual (LanguageLoader.USA_Dialogs [20], dialogs [20]);
 		Assert.Equal (dialogs [20], PlayerPrefs.GetString ("4DialogGet2"));
-		foreach (int scene in LanguageLoader.SceenKey.Distinct ())
+		foreach (int scene in LanguageLoader.SceneKey.Distinct ())
 			for (int pos = 0; pos < PlayerPrefs.GetInt ("GetTotalDialog" + scene); pos++)
 				Assert.NotEqual ("", PlayerPrefs.GetString (scene + "DialogGet" + pos));
 	}
@@ -114,10 +114,10 @@ public class LanguageLoaderTests {
 	{
 		Send ("Start");
 
-		foreach (int scene in LanguageLoader.SceenKey.Distinct ())
+		foreach (int scene in LanguageLoader.SceneKey.Distinct ())
 		{
-			int [] positions = Enumerable.Range (0, LanguageLoader.SceenKey.Length)
-				.Where (i => LanguageLoader.SceenKey [i] == scene)
+			int [] positions = Enumerable.Range (0, LanguageLoader.SceneKey.Length)
+				.Where (i => LanguageLoader.SceneKey [i] == scene)
 				.Select (i => LanguageLoader.UN_KEY [i])
 				.ToArray ();
 
