@@ -814,7 +814,7 @@ public class LanguageLoader : MonoBehaviour {
 
                     for (int i = 0; i < UN_KEY_COMMONLANG.Length; i++)
                     {
-                        PlayerPrefs.SetString("LANG" + UN_KEY_COMMONLANG[i].ToString(), USA[i]);
+                        PlayerPrefs.SetString("LANG" + UN_KEY_COMMONLANG[i], USA[i]);
                         UpdateLanguageComplete[i] = true;
                     }
 
@@ -836,7 +836,7 @@ public class LanguageLoader : MonoBehaviour {
 
                     for (int i = 0; i < UN_KEY_COMMONLANG.Length; i++)
                     {
-                        PlayerPrefs.SetString("LANG" + UN_KEY_COMMONLANG[i].ToString(), Spanish[i]);
+                        PlayerPrefs.SetString("LANG" + UN_KEY_COMMONLANG[i], Spanish[i]);
                         UpdateLanguageComplete[i] = true;
                     }
 
@@ -851,7 +851,7 @@ public class LanguageLoader : MonoBehaviour {
 
                     for (int i = 0; i < UN_KEY_COMMONLANG.Length; i++)
                     {
-                        PlayerPrefs.SetString("LANG" + UN_KEY_COMMONLANG[i].ToString(), Portuguese[i]);
+                        PlayerPrefs.SetString("LANG" + UN_KEY_COMMONLANG[i], Portuguese[i]);
                         UpdateLanguageComplete[i] = true;
                     }
 
